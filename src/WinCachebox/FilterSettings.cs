@@ -1,0 +1,13 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using GlobalCore;
+using CB_Utils.ExceptionHandling;
+
+namespace WinCachebox {
+    /// <summary>
+    /// Declares no fields, so every instance holds the same empty state.
+    /// </summary>
+    class FilterSettings {
+        public FilterSettings() {
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using System;
+using System.IO;
+using System.Collections.Generic;
+
+namespace WinCachebox.MailProcessor{
+    public class Mail{
+        public int Index = -1;
+        private Dictionary<string, string> headers = new Dictionary<string, string>();
+        public string MimeBoundary = string.Empty;
+
+        /// <summary>
+        /// Consumes lines from the reader's current position through the line holding only a dot,
+        /// leaving the reader just past it.
+        /// </summary>
+        public Mail(int index, StreamReader reader){
+            Index = index;
+            string lastHeader = string.Empty;
+            string line;
+
+            while (true){
+                line = reader.ReadLine().Trim();
+                if (line == "."){
+                    break;
+                }
+
+                int pos = line.IndexOf(':');
+                if (pos != -1){
+                    // Lowercased so lookups by lowercase name match any case.
+                    string k = line.Substring(0, pos).ToLower(); // header name
+                    string v = line.Substring(pos + 1).Trim();   // header value
+
+                    // Only the first value of a repeated header is kept, but its continuation
+                    // lines still append to that stored value.
+                    if (!headers.ContainsKey(k))
+                        headers.Add(k, v);
+
+                    lastHeader = k;
+                }
+                else{
+                    if (lastHeader != string.Empty){
+                        // Continuation lines are joined with no separator because Trim removed
+                        // their leading whitespace; lines before any header are ignored.
+                        headers[lastHeader] = headers[lastHeader] + line;
+                    }
+                }
+            }
+
+            // retrieve mime boundary if there is one
+            if (headers.ContainsKey("content-type")){
+                string contentType = headers["content-type"];
+                int boundaryPos = contentType.IndexOf("boundary=");
+                if (boundaryPos != -1){
+                    int bStart = boundaryPos + 9;
+                    int bEnd = contentType.IndexOf("\"", bStart + 1);
+
+                    if (bEnd == -1)
+                        MimeBoundary = headers["content-type"].Substring(bStart);
+                    else
+                        MimeBoundary = headers["content-type"].Substring(bStart, bEnd - bStart + 1);
+
+                    MimeBoundary = MimeBoundary.Replace('"', ' ').Trim();
+                }
+            }
+        }
+
+        public string From{
+            get{
+                if (headers.ContainsKey("from"))
+                    return headers["from"];
+                else
+                    return "";
+            }
+        }
+
+        public string To{
+            get{
+                if (headers.ContainsKey("to"))
+                    return headers["to"];
+                else
+                    return "";
+            }
+        }
+
+        public DateTime Date{
+            get{
+                if (headers.ContainsKey("date"))
+                    return DateTime.Parse(headers["date"]);
+                else
+                    return DateTime.MinValue;
+            }
+        }
+
+        public string Subject{
+            get{
+                if (headers.ContainsKey("subject"))
+                    return headers["subject"];
+                else
+                    return "";
+            }
+        }
+
+        /// <summary>
+        /// Equality compares only Index, not headers.
+        /// </summary>
+        public override bool Equals(object obj){
+            Mail other = obj as Mail;
+            return other != null && other.Index == this.Index;
+        }
+
+        public override int GetHashCode(){
+            return headers.GetHashCode();
+        }
+    }
+}
