@@ -459,6 +459,21 @@ namespace WinCachebox.GeocachingAPI
         }
     }
     
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Latitude", Namespace="http://www.geocaching.com/Coordinate/data")]
+    public class Latitude : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Longitude", Namespace="http://www.geocaching.com/Coordinate/data")]
+    public class Longitude : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Altitude", Namespace="http://www.geocaching.com/Coordinate/data")]
+    public class Altitude : object {
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Serializable()]
@@ -981,5 +996,693 @@ namespace WinCachebox.GeocachingAPI
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Demographic", Namespace="http://www.geocaching.com/Account/data")]
+    public class Demographic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AvatarImage", Namespace="http://www.geocaching.com/Account/data")]
+    public class AvatarImage : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WebOnlyInfo", Namespace="http://www.geocaching.com/Account/data")]
+    public class WebOnlyInfo : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaInfo", Namespace="http://www.geocaching.com/Account/data")]
+    public class SocialMediaInfo : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MembershipType", Namespace="http://www.geocaching.com/Account/data")]
+    public class MembershipType1 : object {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="MembershipLevel", Namespace="http://www.geocaching.com/Account/data")]
+    public enum MembershipLevel1 : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = 0,
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LatLngPoint", Namespace="http://schemas.datacontract.org/2004/07/Tucson.Geocaching.WCF.API.Geocaching.Types")]
+    public class LatLngPoint : object {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private double LatitudeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private double LongitudeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double Latitude {
+            get {
+                return this.LatitudeField;
+            }
+            set {
+                this.LatitudeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double Longitude {
+            get {
+                return this.LongitudeField;
+            }
+            set {
+                this.LongitudeField = value;
+            }
+        }
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AddGeocachesToBookmarkListRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class AddGeocachesToBookmarkListRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CreateFieldNoteAndPublishRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class CreateFieldNoteAndPublishRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CreateFieldNoteAndPublishResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class CreateFieldNoteAndPublishResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CreateTrackableLogRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class CreateTrackableLogRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CreateTrackableLogResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class CreateTrackableLogResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="FavoritePointsSummaryResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class FavoritePointsSummaryResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GeocodeRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GeocodeRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAPILimitsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetAPILimitsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAnotherUsersProfileRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetAnotherUsersProfileRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAttributeTypesDataResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetAttributeTypesDataResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetBookmarkListByGuidRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetBookmarkListByGuidRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetBookmarkListResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetBookmarkListResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetBookmarkListsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetBookmarkListsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetCacheIdsFavoritedByUserResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetCacheIdsFavoritedByUserResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetCachesFavoritedByUserResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetCachesFavoritedByUserResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetGeocacheDataResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetGeocacheDataResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetGeocacheDataTypesResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetGeocacheDataTypesResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetGeocacheLogResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetGeocacheLogResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetGeocacheStatusRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetGeocacheStatusRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetGeocacheStatusResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetGeocacheStatusResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetGeocacheTypesResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetGeocacheTypesResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetGeocodeResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetGeocodeResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetImagesForGeocacheResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetImagesForGeocacheResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetMembershipTypesResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetMembershipTypesResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetMoreGeocachesRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetMoreGeocachesRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetPocketQueryListResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetPocketQueryListResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetPocketQueryZippedFileResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetPocketQueryZippedFileResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetSiteStatsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetSiteStatsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetStatusMessageResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetStatusMessageResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetTrackableLogsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetTrackableLogsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetTrackableResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetTrackableResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetTrackableTravelResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetTrackableTravelResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetTrackablesByOwnerRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetTrackablesByOwnerRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetTrackablesByUserRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetTrackablesByUserRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUserCacheCountsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetUserCacheCountsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUserCredentialsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetUserCredentialsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUserFavoritePointsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetUserFavoritePointsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUserGalleryRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetUserGalleryRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUserGalleryResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetUserGalleryResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUserProfileResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetUserProfileResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUserWaypointsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetUserWaypointsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUsersCacheCountsRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetUsersCacheCountsRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUsersCacheNotesResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetUsersCacheNotesResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUsersGeocacheLogsRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetUsersGeocacheLogsRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUsersWhoFavoritedCacheResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetUsersWhoFavoritedCacheResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetWptLogTypesResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetWptLogTypesResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetYourUserProfileRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetYourUserProfileRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RegisterWP7DeviceTileRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class RegisterWP7DeviceTileRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaveUserWaypointRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SaveUserWaypointRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaveUserWaypointResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SaveUserWaypointResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SearchForGeocachesRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SearchForGeocachesRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SearchForSouvenirsByPublicGuidRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SearchForSouvenirsByPublicGuidRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SouvenirResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SouvenirResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="StatusResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class StatusResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateCacheNoteRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class UpdateCacheNoteRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UploadImageResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class UploadImageResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UploadImageToGeocacheLogRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class UploadImageToGeocacheLogRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UploadImageToTrackableLogRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class UploadImageToTrackableLogRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AccessTokenResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class AccessTokenResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AccountResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class AccountResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AddAdventureHistoryItemRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class AddAdventureHistoryItemRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AddAdventureHistoryItemResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class AddAdventureHistoryItemResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AuthorizeAccountRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class AuthorizeAccountRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AuthorizeAccountResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class AuthorizeAccountResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CreateAccountPublicResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class CreateAccountPublicResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CreateStandardAccountRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class CreateStandardAccountRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeleteLabCountItemRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class DeleteLabCountItemRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeleteLabCountItemResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class DeleteLabCountItemResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EmailPreferencesResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class EmailPreferencesResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAccessTokenRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetAccessTokenRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAccountReferralStatisticsRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetAccountReferralStatisticsRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAccountReferralStatisticsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetAccountReferralStatisticsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAccountRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetAccountRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAccountResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetAccountResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAccountsRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetAccountsRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAccountsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetAccountsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetBeginnerCachesRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetBeginnerCachesRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetBeginnerGeocacheDataResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetBeginnerGeocacheDataResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetCountriesRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetCountriesRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetCountriesResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetCountriesResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetEmailPreferencesForAccountRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetEmailPreferencesForAccountRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetEmailPreferencesRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetEmailPreferencesRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetNearbyCacheStatsRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetNearbyCacheStatsRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetNearbyCacheStatsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetNearbyCacheStatsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetReferAFriendShortUrlRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetReferAFriendShortUrlRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetReferAFriendShortUrlResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetReferAFriendShortUrlResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetRegionsRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetRegionsRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetRegionsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetRegionsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUserFindCountsRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetUserFindCountsRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUserFindCountsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class GetUserFindCountsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IsEmailAddressInUseRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class IsEmailAddressInUseRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IsEmailAddressInUseResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class IsEmailAddressInUseResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IsUserNameValidAndAvailableRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class IsUserNameValidAndAvailableRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LoginRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class LoginRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LoginResponsePublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class LoginResponsePublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PasswordResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class PasswordResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RecoverPasswordRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class RecoverPasswordRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RecoverUsernameRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class RecoverUsernameRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReferAFriendEmailRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class ReferAFriendEmailRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RemoveEmailPreferencesForAccountRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class RemoveEmailPreferencesForAccountRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SetAccountToValidatedRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SetAccountToValidatedRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SetAccountToValidatedResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SetAccountToValidatedResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SetHomeCoordinatesRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SetHomeCoordinatesRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SetLocaleRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SetLocaleRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SetLocaleResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SetLocaleResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SetUserAvatarImageRequest", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SetUserAvatarImageRequest : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SetUserAvatarImageResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SetUserAvatarImageResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaAccountCreateRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SocialMediaAccountCreateRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaLinkAccountsRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SocialMediaLinkAccountsRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaLinkAccountsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SocialMediaLinkAccountsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaLoginRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SocialMediaLoginRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaLoginResponsePublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SocialMediaLoginResponsePublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaRevokeAccessRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SocialMediaRevokeAccessRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaRevokeAccessResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SocialMediaRevokeAccessResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaUpdateStatusRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SocialMediaUpdateStatusRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaUpdateStatusResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SocialMediaUpdateStatusResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaVerifyAccountLinkedRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SocialMediaVerifyAccountLinkedRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaVerifyAccountLinkedResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SocialMediaVerifyAccountLinkedResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaVerifyAllLinkedAccountsRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SocialMediaVerifyAllLinkedAccountsRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SocialMediaVerifyAllLinkedAccountsResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class SocialMediaVerifyAllLinkedAccountsResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="StatusOnlyResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class StatusOnlyResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateEmailPreferencesForAccountRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class UpdateEmailPreferencesForAccountRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserChangePasswordRequestPublic", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class UserChangePasswordRequestPublic : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserNameResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class UserNameResponse : object {
+    }
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UsernameValidAndAvailableResponse", Namespace="http://www.geocaching.com/Geocaching.Live/data")]
+    public class UsernameValidAndAvailableResponse : object {
     }
 }

@@ -1,6 +1,4 @@
 using System.Runtime.Serialization.Formatters.Binary;
-using GlobalCore;
-using CB_Utils.ExceptionHandling;
 
 namespace WinCachebox {
     /// <summary>
