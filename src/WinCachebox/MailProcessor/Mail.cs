@@ -29,18 +29,20 @@ namespace WinCachebox.MailProcessor{
                     string k = line.Substring(0, pos).ToLower(); // header name
                     string v = line.Substring(pos + 1).Trim();   // header value
 
-                    // Only the first value of a repeated header is kept, but its continuation
-                    // lines still append to that stored value.
-                    if (!headers.ContainsKey(k))
+                    // Only the first value of a repeated header is kept; the repeated header's
+                    // continuation lines go with it.
+                    if (!headers.ContainsKey(k)){
                         headers.Add(k, v);
-
-                    lastHeader = k;
+                        lastHeader = k;
+                    }
+                    else
+                        lastHeader = string.Empty;
                 }
                 else{
                     if (lastHeader != string.Empty){
-                        // Continuation lines are joined with no separator because Trim removed
-                        // their leading whitespace; lines before any header are ignored.
-                        headers[lastHeader] = headers[lastHeader] + line;
+                        // Unfolding: a continuation line is joined with one space (Trim removed
+                        // its leading whitespace); lines before any header are ignored.
+                        headers[lastHeader] = (headers[lastHeader] + " " + line).Trim();
                     }
                 }
             }
@@ -108,7 +110,7 @@ namespace WinCachebox.MailProcessor{
         }
 
         public override int GetHashCode(){
-            return headers.GetHashCode();
+            return Index.GetHashCode();
         }
     }
 }
