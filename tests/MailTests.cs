@@ -36,11 +36,13 @@ public class MailTests
     }
 
     [Fact]
-    public void UnquotedBoundaryRunsToTheLineEnd()
+    public void UnquotedBoundaryRunsToTheLineEndOrTheNextParameter()
     {
         var mail = new Mail(1, Reader("Content-Type: multipart/alternative; boundary=simple-boundary", "."));
+        var related = new Mail(2, Reader("Content-Type: multipart/related; boundary=simple; type=\"text/html\"", "."));
 
         Assert.Equal("simple-boundary", mail.MimeBoundary);
+        Assert.Equal("simple", related.MimeBoundary);
     }
 
     [Fact]
@@ -49,12 +51,13 @@ public class MailTests
         var mail = new Mail(1, Reader(
             "Subject: Hello",
             "   World",
+            " GC12345: Old Mill",
             "From: anna@example.org",
             "From: someone-else@example.org",
             "\tcontinued",
             "."));
 
-        Assert.Equal("Hello World", mail.Subject);
+        Assert.Equal("Hello World GC12345: Old Mill", mail.Subject);
         Assert.Equal("anna@example.org", mail.From);
     }
 

@@ -10,7 +10,7 @@ namespace WinCachebox.MailProcessor{
 
         /// <summary>
         /// Consumes lines from the reader's current position through the line holding only a dot,
-        /// leaving the reader just past it.
+        /// leaving the reader just past it, or to the end of the stream if it holds no such line.
         /// </summary>
         public Mail(int index, StreamReader reader){
             Index = index;
@@ -18,13 +18,18 @@ namespace WinCachebox.MailProcessor{
             string line;
 
             while (true){
-                line = reader.ReadLine().Trim();
+                string raw = reader.ReadLine();
+                if (raw == null){
+                    break;
+                }
+                line = raw.Trim();
                 if (line == "."){
                     break;
                 }
 
                 int pos = line.IndexOf(':');
-                if (pos != -1){
+                // A line that starts with whitespace continues the header before it, colon or not.
+                if (pos != -1 && !char.IsWhiteSpace(raw[0])){
                     // Lowercased so lookups by lowercase name match any case.
                     string k = line.Substring(0, pos).ToLower(); // header name
                     string v = line.Substring(pos + 1).Trim();   // header value
@@ -60,7 +65,8 @@ namespace WinCachebox.MailProcessor{
                     else
                         MimeBoundary = headers["content-type"].Substring(bStart, bEnd - bStart + 1);
 
-                    MimeBoundary = MimeBoundary.Replace('"', ' ').Trim();
+                    // A boundary holds no ';', so one ends an unquoted boundary's value.
+                    MimeBoundary = MimeBoundary.Split(';')[0].Replace('"', ' ').Trim();
                 }
             }
         }
